@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+namespace DateConvert;
 
 /// <summary>
 /// Validators, calendar conversion and number spelling. Every check works on fixed character
