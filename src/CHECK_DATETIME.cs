@@ -664,9 +664,9 @@ public class CHECK_DATETIME
                 break;
         }
 
-        // February 30 becomes March 1, and February 31 becomes March 2. February 29 is left as it
-        // is, even in years that are not leap years.
-        if (m_Shamsi == 2 && d_Shamsi == 30)
+        // February 30, and February 29 of a year that is not a leap year, become March 1, and
+        // February 31 becomes March 2.
+        if (m_Shamsi == 2 && (d_Shamsi == 30 || d_Shamsi == 29 && !System.DateTime.IsLeapYear(y_Shamsi)))
         {
             d_Shamsi = 1;
             m_Shamsi = m_Shamsi + 1;
@@ -696,8 +696,7 @@ public class CHECK_DATETIME
         // The year already has four digits for any input from 1000 on.
         y_Char = System.Convert.ToString(y_Shamsi);
 
-        // This parse depends on the current culture. It throws for dates that do not exist, such
-        // as February 29 in a year that is not a leap year.
+        // This parse depends on the current culture.
         System.DateTime Ldate = System.Convert.ToDateTime(y_Char + "-" + m_Char + "-" + d_Char);
         CHECK_DATETIME CD = new CHECK_DATETIME();
         // Searches ±12 days around the guess for the day that converts back to exactly
