@@ -808,7 +808,7 @@ public class CHECK_DATETIME
                 // This removes a trailing "و " left when the lower digits were zero. For example,
                 // 300 ends as "سيصد و " before this line and "سيصد" after it.
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
 
                 if (Convert.ToDouble(N) < 0)
@@ -922,7 +922,7 @@ public class CHECK_DATETIME
 
                 // This removes a trailing "و " left when both the tens and units are 0.
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
                 if (Convert.ToDouble(N) < 0)
                     return "منفي " + strReturn;
@@ -956,7 +956,7 @@ public class CHECK_DATETIME
                 }
 
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
 
 
@@ -991,7 +991,7 @@ public class CHECK_DATETIME
                 }
 
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
 
                 if (Convert.ToDouble(N) < 0)
@@ -1035,7 +1035,7 @@ public class CHECK_DATETIME
                 }
 
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
 
                 // "هزار" is added only when the thousands group is nonzero. For example, 2000500
@@ -1067,7 +1067,7 @@ public class CHECK_DATETIME
 
 
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
 
                 if (Convert.ToDouble(N) < 0)
@@ -1116,7 +1116,7 @@ public class CHECK_DATETIME
                 }
 
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
 
                 // "هزار" is left out when digits 2 to 4 are all zero.
@@ -1146,7 +1146,7 @@ public class CHECK_DATETIME
                 }
 
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
 
                 if (Convert.ToDouble(N) < 0)
@@ -1177,7 +1177,7 @@ public class CHECK_DATETIME
                     strReturn = strReturn + " و " + DAHGAN(Convert.ToDouble(N.Substring(2, 1)), Convert.ToDouble(N.Substring(1, 1)));
                 }
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
                 strReturn = strReturn + " ميليون";
 
                 // An exact number of millions returns here.
@@ -1207,7 +1207,7 @@ public class CHECK_DATETIME
                 }
 
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
 
                 // "هزار" only for a nonzero thousands group.
@@ -1237,7 +1237,7 @@ public class CHECK_DATETIME
                 }
 
                 if (strReturn.Substring(strReturn.Length - 1, 1) == " " & strReturn.Substring(strReturn.Length - 2, 1) == "و")
-                    strReturn = strReturn.Substring(0, strReturn.Length - 2);
+                    strReturn = strReturn.Substring(0, strReturn.Length - 3);
 
                 if (Convert.ToDouble(N) < 0)
                     return "منفي " + strReturn;
