@@ -696,8 +696,8 @@ public class CHECK_DATETIME
         // The year already has four digits for any input from 1000 on.
         y_Char = System.Convert.ToString(y_Shamsi);
 
-        // This parse depends on the current culture.
-        System.DateTime Ldate = System.Convert.ToDateTime(y_Char + "-" + m_Char + "-" + d_Char);
+        // The guess is parsed with the invariant culture, so its Gregorian year is read as such.
+        System.DateTime Ldate = System.Convert.ToDateTime(y_Char + "-" + m_Char + "-" + d_Char, System.Globalization.CultureInfo.InvariantCulture);
         CHECK_DATETIME CD = new CHECK_DATETIME();
         // Searches ±12 days around the guess for the day that converts back to exactly
         // SHAMSI_DATE. The comparison is on text, so the input must be zero-padded to match.

@@ -245,7 +245,7 @@ namespace DateConvert
                 else
                 {
                     Hdate = DATE_.FARSI_LATINDATE(t1.Text.Trim());
-                    t2.Text = Hdate.ToString("yyyy/MM/dd");
+                    t2.Text = Hdate.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
         }
@@ -272,7 +272,7 @@ namespace DateConvert
                 {
                     // Rearranges the checked DD-MM-YYYY text so the year comes first before
                     // parsing, e.g. 25-12-2020 becomes 2020-12-25.
-                    Hdate = Convert.ToDateTime(t3.Text.Trim().Substring(6, 4) + "-" + t3.Text.Trim().Substring(3, 2) + "-" + t3.Text.Trim().Substring(0, 2));
+                    Hdate = Convert.ToDateTime(t3.Text.Trim().Substring(6, 4) + "-" + t3.Text.Trim().Substring(3, 2) + "-" + t3.Text.Trim().Substring(0, 2), System.Globalization.CultureInfo.InvariantCulture);
                     t4.Text = DATE_.LATIN_To_FARSIDATE(Hdate);
                 }
             }

@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +23,15 @@ namespace DateConvert.Tests
             typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
         }
 
+        // Runs the action with a current culture whose calendar is not Gregorian.
+        static void InThaiCulture(Action action)
+        {
+            CultureInfo old = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+            try { action(); }
+            finally { Thread.CurrentThread.CurrentCulture = old; }
+        }
+
         [Fact]
         public void PersianDateInT1GivesGregorianDateInT2()
         {
@@ -32,6 +43,9 @@ namespace DateConvert.Tests
                 Assert.Equal("1999/02/27", Box(form, "t2").Text);
                 Leave(form, "t1", "  ");
                 Assert.Equal("1999/02/27", Box(form, "t2").Text);
+                Box(form, "t2").Text = "";
+                InThaiCulture(() => Leave(form, "t1", "1377/12/08"));
+                Assert.Equal("1999/02/27", Box(form, "t2").Text);
             }
         }
 
@@ -41,6 +55,9 @@ namespace DateConvert.Tests
             using (Form1 form = new Form1())
             {
                 Leave(form, "t3", "25-12-2020");
+                Assert.Equal("1399/10/05", Box(form, "t4").Text);
+                Box(form, "t4").Text = "";
+                InThaiCulture(() => Leave(form, "t3", "25-12-2020"));
                 Assert.Equal("1399/10/05", Box(form, "t4").Text);
             }
         }
