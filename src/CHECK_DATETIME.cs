@@ -188,7 +188,7 @@ public class CHECK_DATETIME
         // February 30 is never valid. February 31 was already refused on the line above.
         if (LATIN_DATE.Substring(3, 2) == "02" && LATIN_DATE.Substring(0, 2) == "30")
             return false;
-        // February 29 needs KABISEH_L, which counts every fourth year, so century years also pass.
+        // February 29 needs KABISEH_L, which follows the Gregorian leap-year rule.
         if (LATIN_DATE.Substring(3, 2) == "02" && LATIN_DATE.Substring(0, 2) == "29" && !KABISEH_L(LATIN_DATE.Substring(6, 4)))
             return false;
 
@@ -267,13 +267,13 @@ public class CHECK_DATETIME
     public bool KABISEH_L(string YEAR)
     {
 
-        // Every year divisible by 4 from 1000 to 9999 counts as leap, with no century exception.
-        // For example, 1900 is treated as leap here, so 29-02-1900 passes CHECK_DATE_L.
+        // Every year divisible by 4 from 1000 to 9999 counts as leap, except century years not
+        // divisible by 400. For example, 1900 is not leap, so 29-02-1900 fails CHECK_DATE_L.
         int i = 1000;
         do
         {
             // As in KABISEH_F, this compares text, so "1992" matches but " 1992" does not.
-            if (YEAR == System.Convert.ToString(i))
+            if (YEAR == System.Convert.ToString(i) && (i % 100 != 0 || i % 400 == 0))
             {
                 return true;
             }
