@@ -9,12 +9,12 @@ namespace DateConvert
 {
     static class Program
     {
-        [global::System.STAThread()]
+        [STAThread]
         static void Main()
         {
-            global::System.Windows.Forms.Application.EnableVisualStyles();
-            global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-            global::System.Windows.Forms.Application.Run(new Form1());
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
         }
     }
 }
