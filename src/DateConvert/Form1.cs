@@ -361,7 +361,7 @@ namespace DateConvert
                     // capped at 29, and a negative count, where the stepping overshot now, becomes
                     // 0.
                     ADDYEAR = ELATIN_DATE.AddYears((int)Hfarsi_year);
-                    ADDMONTH = ADDYEAR.AddMonths((int)Hfarsi_month);
+                    ADDMONTH = ADDYEAR.AddMonths(Hfarsi_month);
 
                     D = LATIN_DATE - ADDMONTH;
                     DD = D.Days;
