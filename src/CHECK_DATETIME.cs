@@ -698,13 +698,12 @@ public class CHECK_DATETIME
 
         // The guess is parsed with the invariant culture, so its Gregorian year is read as such.
         System.DateTime Ldate = System.Convert.ToDateTime(y_Char + "-" + m_Char + "-" + d_Char, System.Globalization.CultureInfo.InvariantCulture);
-        CHECK_DATETIME CD = new CHECK_DATETIME();
         // Searches ±12 days around the guess for the day that converts back to exactly
         // SHAMSI_DATE. The comparison is on text, so the input must be zero-padded to match.
         for (int j = -12; j <= 12; j++)
         {
             // The result is checked by converting it back with LATIN_To_FARSIDATE.
-            if (CD.LATIN_To_FARSIDATE(Ldate.AddDays(j)) == SHAMSI_DATE)
+            if (LATIN_To_FARSIDATE(Ldate.AddDays(j)) == SHAMSI_DATE)
             {
                 // The first matching offset from -12 upward wins.
                 return (Ldate.AddDays(j));
